@@ -134,16 +134,16 @@ namespace SkyboxStuffer.Tests
             string output = Path.Combine(folder, "all.bisb");
             Click("btnStuff", output);
 
-            IEnumerable<byte> expected = Enumerable.Range(0, 6)
+            Func<int, IEnumerable<byte>> firstRecords = count => Enumerable.Range(0, count)
                 .SelectMany(i => Record(tags[i], i == 1 ? "jpg" : "png", faces[i]));
-            Assert.Equal(expected, File.ReadAllBytes(output));
+            Assert.Equal(firstRecords(6), File.ReadAllBytes(output));
             Assert.Equal(Color.Green, Led);
 
             FormDriver.Find<CheckBox>(form, "cbxStuffGround").Checked = false;
             Assert.Equal(Color.Red, Led);
             string noGround = Path.Combine(folder, "noground.bisb");
             Click("btnStuff", noGround);
-            Assert.Equal(expected.Take(expected.Count() - Record("BT", "png", faces[5]).Count()), File.ReadAllBytes(noGround));
+            Assert.Equal(firstRecords(5), File.ReadAllBytes(noGround));
             Assert.Equal(Color.Green, Led);
         }
 
