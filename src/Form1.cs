@@ -81,11 +81,13 @@ namespace SkyboxStuffer
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             Point WindowLocation = new Point();
-            WindowLocation.X = Left;                                //Save Window Location
-            WindowLocation.Y = Top;
+            // A minimized or maximized window keeps its normal position in RestoreBounds.
+            Rectangle NormalBounds = (WindowState == FormWindowState.Normal) ? Bounds : RestoreBounds;
+            WindowLocation.X = NormalBounds.Left;                   //Save Window Location
+            WindowLocation.Y = NormalBounds.Top;
             // Negative coordinates are clamped to 0. This also moves a window on a monitor left of
             // or above the primary one onto the primary one at next start.
-            if (WindowLocation.X < 0)                               //Check for minimize with caption at (-32000,-32000)
+            if (WindowLocation.X < 0)
             {
                 WindowLocation.X = 0;
             }
@@ -98,7 +100,8 @@ namespace SkyboxStuffer
                 // A ConfigurationException here is swallowed, so closing never fails because
                 // settings could not be saved.
                 Settings.Location = WindowLocation;
-                Settings.WindowState = WindowState;					//Save Window State
+                // A window closed while minimized opens normal at the next start.
+                Settings.WindowState = (WindowState == FormWindowState.Minimized) ? FormWindowState.Normal : WindowState;	//Save Window State
                 Settings.InitialInputDirectory = strInitialInputDirectory;
                 Settings.InputFileName = strInputFileName;
                 Settings.SaveDirectory = strSaveDirectory;
@@ -142,6 +145,8 @@ namespace SkyboxStuffer
 
                 strInputFileName = OFD1.FileName;
 
+                // The previous thumbnail is disposed once replaced; the shared error image is kept.
+                Image imgPrevious = PicBox1.Image;
                 try
                 {
                     // Image.FromFile keeps the file locked until the image is disposed. A
@@ -163,6 +168,8 @@ namespace SkyboxStuffer
                     PicBox1.Image = PicBox1.ErrorImage;
                     PicBox1.SizeMode = PictureBoxSizeMode.CenterImage;
                 }
+                if (imgPrevious != null && imgPrevious != PicBox1.ErrorImage)
+                    imgPrevious.Dispose();
                 // Splitting after the last backslash keeps the trailing backslash on the
                 // directory. Example: "C:\sky\Sky01.jpg" gives "C:\sky\" and "Sky01.jpg". With no
                 // backslash, index1 becomes 0 and the directory is empty.
@@ -482,7 +489,7 @@ namespace SkyboxStuffer
                         {
                             if ((i < 5) || (cbxStuffGround.Checked))
                             {   //also stuff this through; else, omit
-                                using (BinaryReader binReader = new BinaryReader(File.Open(strFiles[i], FileMode.Open)))
+                                using (BinaryReader binReader = new BinaryReader(File.OpenRead(strFiles[i])))
                                 {
                                     int j, thisLength;
                                     // Each face record is a two-letter tag, three extension bytes,

@@ -132,7 +132,8 @@ namespace SkyboxStuffer.Tests
                 Box(boxes[i]).Text = faces[i];
             }
             string output = Path.Combine(folder, "all.bisb");
-            Click("btnStuff", output);
+            using (File.OpenRead(faces[0]))   // North is open for reading in another program
+                Click("btnStuff", output);
 
             Func<int, IEnumerable<byte>> firstRecords = count => Enumerable.Range(0, count)
                 .SelectMany(i => Record(tags[i], i == 1 ? "jpg" : "png", faces[i]));
