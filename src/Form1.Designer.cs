@@ -54,8 +54,8 @@ namespace SkyboxStuffer
             this.lblNorth = new System.Windows.Forms.Label();
             this.lblEast = new System.Windows.Forms.Label();
             this.tbxNorth = new System.Windows.Forms.TextBox();
-            this.lblVpnt = new System.Windows.Forms.Label();
-            this.lblFlnm = new System.Windows.Forms.Label();
+            this.lblViewpoint = new System.Windows.Forms.Label();
+            this.lblFilename = new System.Windows.Forms.Label();
             this.lblSouth = new System.Windows.Forms.Label();
             this.lblWest = new System.Windows.Forms.Label();
             this.lblUp = new System.Windows.Forms.Label();
@@ -289,8 +289,8 @@ namespace SkyboxStuffer
             this.Pnl1.Controls.Add(this.lblNorth, 0, 1);
             this.Pnl1.Controls.Add(this.lblEast, 0, 2);
             this.Pnl1.Controls.Add(this.tbxNorth, 1, 1);
-            this.Pnl1.Controls.Add(this.lblVpnt, 0, 0);
-            this.Pnl1.Controls.Add(this.lblFlnm, 1, 0);
+            this.Pnl1.Controls.Add(this.lblViewpoint, 0, 0);
+            this.Pnl1.Controls.Add(this.lblFilename, 1, 0);
             this.Pnl1.Controls.Add(this.lblSouth, 0, 3);
             this.Pnl1.Controls.Add(this.lblWest, 0, 4);
             this.Pnl1.Controls.Add(this.lblUp, 0, 5);
@@ -346,27 +346,27 @@ namespace SkyboxStuffer
             this.tbxNorth.Size = new System.Drawing.Size(202, 20);
             this.tbxNorth.TabIndex = 13;
             // 
-            // lblVpnt
+            // lblViewpoint
             // 
-            this.lblVpnt.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblVpnt.AutoSize = true;
-            this.lblVpnt.Font = new System.Drawing.Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblVpnt.Location = new System.Drawing.Point(5, 7);
-            this.lblVpnt.Name = "lblVpnt";
-            this.lblVpnt.Size = new System.Drawing.Size(72, 16);
-            this.lblVpnt.TabIndex = 14;
-            this.lblVpnt.Text = "Viewpoint";
+            this.lblViewpoint.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblViewpoint.AutoSize = true;
+            this.lblViewpoint.Font = new System.Drawing.Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblViewpoint.Location = new System.Drawing.Point(5, 7);
+            this.lblViewpoint.Name = "lblViewpoint";
+            this.lblViewpoint.Size = new System.Drawing.Size(72, 16);
+            this.lblViewpoint.TabIndex = 14;
+            this.lblViewpoint.Text = "Viewpoint";
             // 
-            // lblFlnm
+            // lblFilename
             // 
-            this.lblFlnm.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblFlnm.AutoSize = true;
-            this.lblFlnm.Font = new System.Drawing.Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFlnm.Location = new System.Drawing.Point(153, 7);
-            this.lblFlnm.Name = "lblFlnm";
-            this.lblFlnm.Size = new System.Drawing.Size(68, 16);
-            this.lblFlnm.TabIndex = 15;
-            this.lblFlnm.Text = "Filename";
+            this.lblFilename.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.lblFilename.AutoSize = true;
+            this.lblFilename.Font = new System.Drawing.Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFilename.Location = new System.Drawing.Point(153, 7);
+            this.lblFilename.Name = "lblFilename";
+            this.lblFilename.Size = new System.Drawing.Size(68, 16);
+            this.lblFilename.TabIndex = 15;
+            this.lblFilename.Text = "Filename";
             // 
             // lblSouth
             // 
@@ -524,8 +524,8 @@ namespace SkyboxStuffer
         private System.Windows.Forms.Label lblNorth;
         private System.Windows.Forms.Label lblEast;
         private System.Windows.Forms.TextBox tbxNorth;
-        private System.Windows.Forms.Label lblVpnt;
-        private System.Windows.Forms.Label lblFlnm;
+        private System.Windows.Forms.Label lblViewpoint;
+        private System.Windows.Forms.Label lblFilename;
         private System.Windows.Forms.Label lblSouth;
         private System.Windows.Forms.Label lblWest;
         private System.Windows.Forms.Label lblUp;
