@@ -196,80 +196,80 @@ namespace SkyboxStuffer
                 // ".jpg" with its dot. The later faces become Sky02.jpg through Sky06.jpg. With
                 // "FR" they use RT, BK, LT, TP and BT instead. Only upper-case suffixes match.
                 string strSuffix = strBeforeDot.Substring(strBeforeDot.Length - 2, 2);
-                string strBeforeSuffix;
+                string strSiblingName;
 
                 if (strSuffix == "01")
                 {
-                    strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
-                    strBeforeSuffix = strBeforeSuffix + "02" + strAfterDot;
+                    strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                    strSiblingName = strSiblingName + "02" + strAfterDot;
                 }
                 else if (strSuffix == "FR")
                 {
-                    strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
-                    strBeforeSuffix = strBeforeSuffix + "RT" + strAfterDot;
+                    strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                    strSiblingName = strSiblingName + "RT" + strAfterDot;
                 }
                 else return;
 
                 // Filling stops at the first neighbour that does not exist. The boxes after it
                 // keep whatever they held before.
-                if (File.Exists(strInitialInputDirectory + strBeforeSuffix))
-                    tbxEast.Text = strBeforeSuffix;
+                if (File.Exists(strInitialInputDirectory + strSiblingName))
+                    tbxEast.Text = strSiblingName;
                 else return;
 
-                strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
                 if (strSuffix == "01")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "03" + strAfterDot;
+                    strSiblingName = strSiblingName + "03" + strAfterDot;
                 }
                 else if (strSuffix == "FR")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "BK" + strAfterDot;
+                    strSiblingName = strSiblingName + "BK" + strAfterDot;
                 }
 
-                if (File.Exists(strInitialInputDirectory + strBeforeSuffix))
-                    tbxSouth.Text = strBeforeSuffix;
+                if (File.Exists(strInitialInputDirectory + strSiblingName))
+                    tbxSouth.Text = strSiblingName;
                 else return;
 
-                strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
                 if (strSuffix == "01")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "04" + strAfterDot;
+                    strSiblingName = strSiblingName + "04" + strAfterDot;
                 }
                 else if (strSuffix == "FR")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "LT" + strAfterDot;
+                    strSiblingName = strSiblingName + "LT" + strAfterDot;
                 }
 
-                if (File.Exists(strInitialInputDirectory + strBeforeSuffix))
-                    tbxWest.Text = strBeforeSuffix;
+                if (File.Exists(strInitialInputDirectory + strSiblingName))
+                    tbxWest.Text = strSiblingName;
                 else return;
 
-                strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
                 if (strSuffix == "01")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "05" + strAfterDot;
+                    strSiblingName = strSiblingName + "05" + strAfterDot;
                 }
                 else if (strSuffix == "FR")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "TP" + strAfterDot;
+                    strSiblingName = strSiblingName + "TP" + strAfterDot;
                 }
 
-                if (File.Exists(strInitialInputDirectory + strBeforeSuffix))
-                    tbxUp.Text = strBeforeSuffix;
+                if (File.Exists(strInitialInputDirectory + strSiblingName))
+                    tbxUp.Text = strSiblingName;
                 else return;
 
-                strBeforeSuffix = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
+                strSiblingName = strBeforeDot.Substring(0, strBeforeDot.Length - 2);
                 if (strSuffix == "01")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "06" + strAfterDot;
+                    strSiblingName = strSiblingName + "06" + strAfterDot;
                 }
                 else if (strSuffix == "FR")
                 {
-                    strBeforeSuffix = strBeforeSuffix + "BT" + strAfterDot;
+                    strSiblingName = strSiblingName + "BT" + strAfterDot;
                 }
 
-                if (File.Exists(strInitialInputDirectory + strBeforeSuffix))
-                    tbxDown.Text = strBeforeSuffix;
+                if (File.Exists(strInitialInputDirectory + strSiblingName))
+                    tbxDown.Text = strSiblingName;
 
             }//end if the chosen file is fine
         }
@@ -438,29 +438,29 @@ namespace SkyboxStuffer
                         {
                             // Row 0 of the panel holds the headings, so face i is read from row i
                             // + 1, column 1 (the file name box).
-                            string cbString = Pnl1.GetControlFromPosition(1, i + 1).Text;
+                            string strBoxText = Pnl1.GetControlFromPosition(1, i + 1).Text;
                             //check to see if it maps to an absolute file name
-                            index1 = cbString.IndexOf('\\');
+                            index1 = strBoxText.IndexOf('\\');
                             //check to see if the file exists:
-                            string thisString;
+                            string thisFileName;
                             // Any backslash marks the entry as a full path. The per-face browse
                             // buttons store full paths, while auto-fill stores bare names relative
                             // to the default directory.
                             if (index1 != -1)
                             {   //an absolute name
-                                thisString = cbString;
+                                thisFileName = strBoxText;
                             }
                             else
                             {   //a relative name
-                                thisString = strInitDir + cbString;
+                                thisFileName = strInitDir + strBoxText;
                             }
-                            if (!File.Exists(thisString))
+                            if (!File.Exists(thisFileName))
                                 return;
                             else
-                                strFiles[i] = thisString;
+                                strFiles[i] = thisFileName;
                             //store the suffix without the dot
-                            index1 = thisString.LastIndexOf('.') + 1;
-                            string thisSuffix = thisString.Substring(index1, thisString.Length - index1);
+                            index1 = thisFileName.LastIndexOf('.') + 1;
+                            string thisSuffix = thisFileName.Substring(index1, thisFileName.Length - index1);
                             // Only "jpeg" is shortened to "jpg". Any other extension that is not
                             // exactly three characters stops the whole run. The comparison is
                             // case-sensitive, so "JPEG" also stops it.
