@@ -5,7 +5,7 @@ using Xunit;
 namespace SkyboxStuffer.Tests
 {
     /// <summary>
-    /// Job 4: Help > About... opens the About box, and OK closes it.
+    /// Help > About... opens the About box, and OK closes it.
     /// </summary>
     public class AboutBoxTests
     {

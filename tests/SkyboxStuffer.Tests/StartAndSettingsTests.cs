@@ -6,7 +6,7 @@ using Xunit;
 namespace SkyboxStuffer.Tests
 {
     /// <summary>
-    /// Jobs 1 to 3: the start restores what a close saved; closing and File > Exit save it.
+    /// The start restores what a close saved; closing and File > Exit save it.
     /// </summary>
     public class StartAndSettingsTests
     {

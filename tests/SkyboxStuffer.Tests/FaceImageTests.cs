@@ -11,15 +11,15 @@ using Xunit;
 namespace SkyboxStuffer.Tests
 {
     /// <summary>
-    /// Jobs 5 to 8: Select First Image, the "..." buttons, Include Ground Image and Stuff It!,
+    /// Select First Image, the "..." buttons, Include Ground Image and Stuff It!,
     /// on images made in a folder of their own.
     /// </summary>
-    public class ImageJobTests : IDisposable
+    public class FaceImageTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly Form1 form = new Form1();
 
-        public ImageJobTests()
+        public FaceImageTests()
         {
             Directory.CreateDirectory(folder);
             form.Show();
@@ -110,7 +110,7 @@ namespace SkyboxStuffer.Tests
         }
 
         /// <summary>
-        /// The record that job 8 writes for one face.
+        /// The record that Stuff It! writes for one face.
         /// </summary>
         private static IEnumerable<byte> Record(string tag, string extension, string path)
         {
